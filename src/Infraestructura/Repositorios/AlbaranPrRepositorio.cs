@@ -1,0 +1,13 @@
+using System.Data.Entity;
+using VeltaVik.GarlaTo.Dominio;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+using VeltaVik.GarlaTo.Dominio.IRepositorios;
+using VeltaVik.GarlaTo.Dominio.Tipos;
+
+namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
+{
+    public class AlbaranPrRepositorio : Repository<AlbaranPr>, IAlbaranPrRepositorio
+    {
+        public AlbaranPrRepositorio(IDbContext context) : base(context) { }
+    }
+}

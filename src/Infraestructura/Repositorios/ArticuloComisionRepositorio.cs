@@ -1,0 +1,14 @@
+using System.Data.Entity;
+using VeltaVik.GarlaTo.Dominio;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+using VeltaVik.GarlaTo.Dominio.IRepositorios;
+using VeltaVik.GarlaTo.Dominio.Tipos;
+
+
+namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
+{
+    public class ArticuloComisionRepositorio : Repository<ArticuloComision>, IArticuloComisionRepositorio
+    {
+        public ArticuloComisionRepositorio(IDbContext context) : base(context) { }
+    }
+}

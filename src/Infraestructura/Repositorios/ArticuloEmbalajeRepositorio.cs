@@ -1,0 +1,13 @@
+using System.Data.Entity;
+using VeltaVik.GarlaTo.Dominio;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+using VeltaVik.GarlaTo.Dominio.IRepositorios;
+using VeltaVik.GarlaTo.Dominio.Tipos;
+
+namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
+{
+    public class ArticuloEmbalajeRepositorio : Repository<ArticuloEmbalaje>, IArticuloEmbalajeRepositorio
+    {
+        public ArticuloEmbalajeRepositorio(IDbContext context) : base(context) { }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Data.Entity;
+using VeltaVik.GarlaTo.Dominio;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+using VeltaVik.GarlaTo.Dominio.IRepositorios;
+using VeltaVik.GarlaTo.Dominio.Tipos;
+
+
+namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
+{
+    public class BarcoRepositorio : Repository<Barco>, IBarcoRepositorio
+    {
+        public BarcoRepositorio(IDbContext context) : base(context) { }
+    }
+}

@@ -1,0 +1,13 @@
+using VeltaVik.GarlaTo.Dominio;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+using VeltaVik.GarlaTo.Dominio.IRepositorios;
+using VeltaVik.GarlaTo.Dominio.Tipos;
+using VeltaVik.GarlaTo.Infraestructura;
+
+namespace VeltaVik.GarlaTo.Infraestructura.Repositorios {
+    public class PresupuestariaRepositorio : Repository<Presupuestaria>, IPresupuestariaRepositorio {
+        public PresupuestariaRepositorio(IDbContext context) : base(context) { }
+
+
+    }
+}

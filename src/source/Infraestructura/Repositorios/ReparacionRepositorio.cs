@@ -1,0 +1,13 @@
+using VeltaVik.GarlaTo.Dominio;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+using VeltaVik.GarlaTo.Dominio.IRepositorios;
+using VeltaVik.GarlaTo.Dominio.Tipos;
+using VeltaVik.GarlaTo.Infraestructura;
+
+namespace VeltaVik.GarlaTo.Infraestructura.Repositorios {
+    public class ReparacionRepositorio : Repository<Reparacion>, IReparacionRepositorio {
+        public ReparacionRepositorio(IDbContext context) : base(context) { }
+
+
+    }
+}

@@ -1,0 +1,11 @@
+using VeltaVik.GarlaTo.Dominio;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+using VeltaVik.GarlaTo.Dominio.IRepositorios;
+using VeltaVik.GarlaTo.Dominio.Tipos;
+using VeltaVik.GarlaTo.Infraestructura;
+
+namespace VeltaVik.GarlaTo.Infraestructura.Repositorios {
+    public class SubgrupoGastosRepositorio : Repository<SubgrupoGastos>, ISubgrupoGastosRepositorio {
+        public SubgrupoGastosRepositorio(IDbContext context) : base(context) { }
+    }
+}

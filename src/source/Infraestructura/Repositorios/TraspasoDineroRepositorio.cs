@@ -1,0 +1,12 @@
+using VeltaVik.GarlaTo.Dominio;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+using VeltaVik.GarlaTo.Dominio.IRepositorios;
+using VeltaVik.GarlaTo.Dominio.Tipos;
+using VeltaVik.GarlaTo.Infraestructura;
+
+namespace VeltaVik.GarlaTo.Infraestructura.Repositorios {
+    public class TraspasoDineroRepositorio : Repository<TraspasoDinero>, ITraspasoDineroRepositorio {
+        public TraspasoDineroRepositorio(IDbContext context) : base(context) { }
+
+    }
+}
