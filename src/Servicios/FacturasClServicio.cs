@@ -60,7 +60,7 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
 		{
 			var entometidad = Get(f => f.Id == id
 						   && f.IdLocal == idLocal,
-						   includeProperties: "ListaAlbaranCl.ListaLAlbaranCl.Articulo").FirstOrDefault();
+						   incluirPropiedades: "ListaAlbaranCl.ListaLAlbaranCl.Articulo").FirstOrDefault();
 
 			if (entometidad != null)
 			{

@@ -1,7 +1,6 @@
 using System.Data.Entity;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio;
-using VeltaVik.GarlaTo.Dominio.Exceptions;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
 using VeltaVik.GarlaTo.Infraestructura.Repositorios;
 using System;

@@ -1,0 +1,8 @@
+using VeltaVik.GarlaTo.Dominio.Entidades;
+
+namespace VeltaVik.GarlaTo.Dominio.IRepositorios
+{
+    public interface IRegularizacionRepositorio : IRepository<Regularizacion>
+    {
+    }
+}
