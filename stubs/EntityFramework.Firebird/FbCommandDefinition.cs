@@ -1,5 +1,4 @@
 // Parte del stand-in de EntityFramework.Firebird: pasa a un FbCommand el comando que genera SqlProviderServices.
-using System;
 using System.Data.Common;
 using System.Data.Entity.Core.Common;
 using FirebirdSql.Data.FirebirdClient;
@@ -21,10 +20,7 @@ namespace EntityFramework.Firebird
             var comando = new FbCommand(SqlFirebird.Reescribir(comandoSql.CommandText));
             foreach (DbParameter parametro in comandoSql.Parameters)
             {
-                comando.Parameters.Add(new FbParameter(SqlFirebird.NombreParametro(parametro.ParameterName), parametro.Value ?? DBNull.Value)
-                {
-                    Direction = parametro.Direction
-                });
+                comando.Parameters.Add(new FbParameter(parametro.ParameterName, parametro.Value));
             }
             return comando;
         }
