@@ -16,10 +16,10 @@ namespace VeltaVik.GarlaTo.Ejemplo
             if (Environment.GetEnvironmentVariable(FbContext.UnitOfWorkContextName) == null)
             {
                 string ruta = Path.GetFullPath("ejemplo.fdb");
-                Environment.SetEnvironmentVariable(FbContext.UnitOfWorkContextName,
-                    $"ServerType=1;ClientLibrary=libfbclient.so.2;Database={ruta};User=SYSDBA;Charset=UTF8");
+                string cadena = $"ServerType=1;ClientLibrary=libfbclient.so.2;Database={ruta};User=SYSDBA;Charset=UTF8";
+                Environment.SetEnvironmentVariable(FbContext.UnitOfWorkContextName, cadena);
                 if (!File.Exists(ruta))
-                    FirebirdService.CrearBaseDatos(Environment.GetEnvironmentVariable(FbContext.UnitOfWorkContextName));
+                    FirebirdService.CrearBaseDatos(cadena);
             }
 
             int id;
