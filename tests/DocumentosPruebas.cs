@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
+using FirebirdSql.Data.FirebirdClient;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.Tipos;
 using VeltaVik.GarlaTo.Infraestructura;
@@ -59,6 +61,31 @@ namespace VeltaVik.GarlaTo.Tests
                 Assert.Equal(1, numeros.ObtenerNumeroDoc(TipoNumeroDoc.TipoFactura, "A", 1, 2027, 1));
                 Assert.Equal(1, numeros.ObtenerNumeroDoc(TipoNumeroDoc.TipoFactura, "A", 1, 2026, 2));
                 Assert.Equal(3, numeros.ObtenerNumeroDoc(TipoNumeroDoc.TipoFactura, "A", 1, 2026, 1));
+            }
+        }
+
+        [Fact]
+        public async Task DosPuestosQuePidenALaVezElPrimerNumeroNoRecibenElMismo()
+        {
+            using (var conexion = new FbConnection(Environment.GetEnvironmentVariable(FbContext.UnitOfWorkContextName)))
+            using (var unitOfWork = new UnitOfWork())
+            {
+                // Otro puesto ya tiene el primer número de la serie, pero aún no ha confirmado su transacción
+                conexion.Open();
+                var transaccion = conexion.BeginTransaction();
+                var comando = new FbCommand("EXECUTE PROCEDURE P_OBTENER_NUMERODOC(2, NULL, 1, 2026, 1)", conexion, transaccion);
+                Assert.Equal(1, comando.ExecuteScalar());
+
+                var numeros = unitOfWork.NumeroDocRepositorio;
+                var pedido = Task.Run(() => numeros.ObtenerNumeroDoc(TipoNumeroDoc.FacturacionCliente, null, 1, 2026, 1));
+                await Task.WhenAny(pedido, Task.Delay(1000));
+                transaccion.Commit();
+                int? numero = null;
+                try { numero = await pedido; }
+                catch (FbException) { }
+
+                Assert.NotEqual(1, numero);
+                Assert.Equal((numero ?? 1) + 1, numeros.ObtenerNumeroDoc(TipoNumeroDoc.FacturacionCliente, null, 1, 2026, 1));
             }
         }
 
