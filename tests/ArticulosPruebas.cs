@@ -59,14 +59,14 @@ namespace VeltaVik.GarlaTo.Tests
         {
             using (var unitOfWork = new UnitOfWork())
             {
-                var tasa = new IvaTasa { IdIva = 1, TasaIva = 21m };
+                var tasa = new IvaTasa { IdIva = 3, TasaIva = 21m };
                 var lote = new Lote { IdLocal = 4 };
                 unitOfWork.IvaTasaRepositorio.Insert(new IvaTasa { IdIva = 1, TasaIva = 10m });
                 unitOfWork.IvaTasaRepositorio.Insert(tasa);
                 unitOfWork.LoteRepositorio.Insert(lote);
                 unitOfWork.Save();
 
-                Assert.Equal(tasa.Id, unitOfWork.IvaTasaRepositorio.ObtenerIdTasaIva(21m));
+                Assert.Equal(3, unitOfWork.IvaTasaRepositorio.ObtenerIdTasaIva(21m));
                 Assert.Equal(-1, unitOfWork.IvaTasaRepositorio.ObtenerIdTasaIva(4m));
                 Assert.Same(lote, unitOfWork.LoteRepositorio.Obtener(lote.Id, 4));
                 Assert.Null(unitOfWork.LoteRepositorio.Obtener(lote.Id, 1));

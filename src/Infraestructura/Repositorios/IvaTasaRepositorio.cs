@@ -24,7 +24,7 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
         public int ObtenerIdTasaIva(decimal tasaIva)
         {
             var tasaRes = Get(i => i.TasaIva == tasaIva).FirstOrDefault();
-            return tasaRes != null ? tasaRes.Id : -1;
+            return tasaRes != null ? tasaRes.IdIva : -1;
         }
     }
 }
