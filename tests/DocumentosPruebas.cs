@@ -44,6 +44,12 @@ namespace VeltaVik.GarlaTo.Tests
                 var albaran = unitOfWork.AlbaranClRepositorio.Obtener(idAlbaran, 1);
                 Assert.Equal(1, albaran.Numero);
                 Assert.Null(albaran.IdFacturaCl);
+
+                // Un albarán nuevo se guarda con los valores con los que empieza
+                var nuevo = unitOfWork.AlbaranClRepositorio.NuevoAlbaranCl();
+                unitOfWork.AlbaranClRepositorio.Insert(nuevo);
+                unitOfWork.Save();
+                Assert.NotEqual(0, nuevo.Numero);
             }
         }
 

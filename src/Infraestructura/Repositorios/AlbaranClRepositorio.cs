@@ -14,6 +14,7 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
         public AlbaranCl NuevoAlbaranCl()
         {
             AlbaranCl albaranCl = new AlbaranCl();
+            albaranCl.IniciarPropiedades();
 
             return albaranCl;
         }
