@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.Tipos;
 using VeltaVik.GarlaTo.Infraestructura;
@@ -98,7 +99,14 @@ namespace VeltaVik.GarlaTo.Tests
                 Assert.NotNull(intervencion.IntTiempoA);
                 Assert.NotNull(intervencion.Tecnico);
                 Assert.Null(unitOfWork.IntervencionRepositorio.GetByDocumento(8, 2, TipoDocumentoInt.Albaran));
+
+                // Borrar el técnico de la intervención leída no se lleva la intervención con él
+                unitOfWork.EmpleadoRepositorio.Delete(intervencion.Tecnico);
+                Assert.Throws<InvalidOperationException>(() => unitOfWork.Save());
             }
+
+            using (var unitOfWork = new UnitOfWork())
+                Assert.Equal(3, unitOfWork.IntervencionRepositorio.GetAll().Count());
         }
 
         [Fact]

@@ -68,19 +68,20 @@ namespace VeltaVik.GarlaTo.Infraestructura
             modelBuilder.Entity<FacturaCl>().HasKey(e => new { e.Id, e.IdLocal }).Property(e => e.Id).HasDatabaseGeneratedOption(DatabaseGeneratedOption.Identity);
             modelBuilder.Entity<AlbaranCl>().HasKey(e => new { e.Id, e.IdLocal }).Property(e => e.Id).HasDatabaseGeneratedOption(DatabaseGeneratedOption.Identity);
 
-            // Relaciones que recorren los Include de los repositorios
+            // Relaciones que recorren los Include de los repositorios. Borrar un artículo, cliente, dirección, técnico o dato
+            // de las tablas de intervenciones no borra los documentos que lo usan
             modelBuilder.Entity<FacturaCl>().HasMany(f => f.ListaAlbaranCl).WithOptional(a => a.FacturaCl)
                 .HasForeignKey(a => new { a.IdFacturaCl, a.IdLocalFacturaCl });
             modelBuilder.Entity<AlbaranCl>().HasMany(a => a.ListaLAlbaranCl).WithRequired()
                 .HasForeignKey(l => new { l.IdAlbaranCl, l.IdLocalAlbaranCl });
-            modelBuilder.Entity<LAlbaranCl>().HasRequired(l => l.Articulo).WithMany().HasForeignKey(l => l.IdArticulo);
-            modelBuilder.Entity<Intervencion>().HasRequired(i => i.Cliente).WithMany().HasForeignKey(i => new { i.IdCliente, i.IdLocalCliente });
-            modelBuilder.Entity<Intervencion>().HasRequired(i => i.Direccion).WithMany().HasForeignKey(i => new { i.IdDireccion, i.IdLocalDireccion });
+            modelBuilder.Entity<LAlbaranCl>().HasRequired(l => l.Articulo).WithMany().HasForeignKey(l => l.IdArticulo).WillCascadeOnDelete(false);
+            modelBuilder.Entity<Intervencion>().HasRequired(i => i.Cliente).WithMany().HasForeignKey(i => new { i.IdCliente, i.IdLocalCliente }).WillCascadeOnDelete(false);
+            modelBuilder.Entity<Intervencion>().HasRequired(i => i.Direccion).WithMany().HasForeignKey(i => new { i.IdDireccion, i.IdLocalDireccion }).WillCascadeOnDelete(false);
             modelBuilder.Entity<Intervencion>().HasOptional(i => i.IntTipo).WithMany().HasForeignKey(i => i.IdTipo);
-            modelBuilder.Entity<Intervencion>().HasRequired(i => i.IntModo).WithMany().HasForeignKey(i => i.IdModo);
-            modelBuilder.Entity<Intervencion>().HasRequired(i => i.IntProgramacion).WithMany().HasForeignKey(i => i.IdProgramacion);
-            modelBuilder.Entity<Intervencion>().HasRequired(i => i.IntTiempoA).WithMany().HasForeignKey(i => i.IdTiempoA);
-            modelBuilder.Entity<Intervencion>().HasRequired(i => i.Tecnico).WithMany().HasForeignKey(i => i.IdTecnico);
+            modelBuilder.Entity<Intervencion>().HasRequired(i => i.IntModo).WithMany().HasForeignKey(i => i.IdModo).WillCascadeOnDelete(false);
+            modelBuilder.Entity<Intervencion>().HasRequired(i => i.IntProgramacion).WithMany().HasForeignKey(i => i.IdProgramacion).WillCascadeOnDelete(false);
+            modelBuilder.Entity<Intervencion>().HasRequired(i => i.IntTiempoA).WithMany().HasForeignKey(i => i.IdTiempoA).WillCascadeOnDelete(false);
+            modelBuilder.Entity<Intervencion>().HasRequired(i => i.Tecnico).WithMany().HasForeignKey(i => i.IdTecnico).WillCascadeOnDelete(false);
             modelBuilder.Entity<AgendaEmpleado>().HasRequired(a => a.Agenda).WithMany().HasForeignKey(a => a.IdAgenda);
 
             // Propiedades que se rellenan a mano en los repositorios, sin relación en la base de datos
