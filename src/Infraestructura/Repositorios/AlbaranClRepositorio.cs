@@ -51,8 +51,8 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
         {
             base.Insertando(entidad);
 
-            INumeroDocRepositorio roNumeroDoc = new NumeroDocRepositorio(Context);
-            entidad.Numero = roNumeroDoc.ObtenerNumeroDoc(
+            INumeroDocRepositorio repNumeroDoc = new NumeroDocRepositorio(Context);
+            entidad.Numero = repNumeroDoc.ObtenerNumeroDoc(
                 TipoNumeroDoc.FacturacionCliente,
                 entidad.Serie,
                 entidad.IdLocal,

@@ -58,22 +58,22 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
 
 		public FacturaCl Obtener(int id, int idLocal)
 		{
-			var entometidad = Get(f => f.Id == id
+			var entidad = Get(f => f.Id == id
 						   && f.IdLocal == idLocal,
 						   incluirPropiedades: "ListaAlbaranCl.ListaLAlbaranCl.Articulo").FirstOrDefault();
 
-			if (entometidad != null)
+			if (entidad != null)
 			{
 				// agregamos los importes
 				var lImportesRepositorio = new LImportesRepositorio(this.Context);
 				var lImportes = lImportesRepositorio.Obtener(Dominio.Tipos.TipoDocumentoLImportes.AlbaranCl,
-															 entometidad.ListaAlbaranCl[0].Id,
-															 entometidad.ListaAlbaranCl[0].IdLocal);
+															 entidad.ListaAlbaranCl[0].Id,
+															 entidad.ListaAlbaranCl[0].IdLocal);
 				if (lImportes != null)
-					entometidad.ListaAlbaranCl[0].ListaLImportes = lImportes;
+					entidad.ListaAlbaranCl[0].ListaLImportes = lImportes;
 			}
 
-			return entometidad;
+			return entidad;
 		}
 
 		#region Overrides

@@ -32,11 +32,11 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
             var intTipo = repIntTipo.GetById(nIntervencion.IdTipo);
             nIntervencion.IntTipo = intTipo;
             var repIntModo = new IntModoRepositorio(Context);
-            var idModo = repIntModo.GetDefectoMovilidad();
-            if (idModo == null)
-                idModo = repIntModo.GetById(nIntervencion.IdModo);
-            nIntervencion.IntModo = idModo;
-            nIntervencion.IdModo = idModo.Id;
+            var intModo = repIntModo.GetDefectoMovilidad();
+            if (intModo == null)
+                intModo = repIntModo.GetById(nIntervencion.IdModo);
+            nIntervencion.IntModo = intModo;
+            nIntervencion.IdModo = intModo.Id;
             var repIntProgram = new IntProgramacionRepositorio(Context);
             var intProgram = repIntProgram.GetDefectoMovilidad();
             if (intProgram == null)
