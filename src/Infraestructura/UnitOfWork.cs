@@ -227,28 +227,28 @@ namespace VeltaVik.GarlaTo.Infraestructura
 
         private void RepositorioMetodo( EntidadBase entidad, string metodo )
         {
-            object objetoInsertando;
+            object repositorio;
 
             // En las entidades que tienen metodos de negocio en los repositorios se delega mediante reflection para nu tener que crear una clase derivada de cada entidad con los metodos de negocio
             if ( entidad is Cliente )
-                objetoInsertando = ClienteRepositorio;
+                repositorio = ClienteRepositorio;
             else if (entidad is Intervencion)
-                objetoInsertando = IntervencionRepositorio;
+                repositorio = IntervencionRepositorio;
             else if (entidad is Presupuesto)
-                objetoInsertando = PresupuestoRepositorio;
+                repositorio = PresupuestoRepositorio;
             else if ( entidad is FacturaCl )
-                objetoInsertando = FacturaClRepositorio;
+                repositorio = FacturaClRepositorio;
             else if ( entidad is AlbaranCl )
-                objetoInsertando = AlbaranClRepositorio;
+                repositorio = AlbaranClRepositorio;
             else
-                objetoInsertando = null;
+                repositorio = null;
 
-            if ( objetoInsertando != null )
+            if ( repositorio != null )
             {
-                objetoInsertando.GetType().InvokeMember(metodo,
+                repositorio.GetType().InvokeMember(metodo,
                     System.Reflection.BindingFlags.InvokeMethod,
                     null,
-                    objetoInsertando,
+                    repositorio,
                     new object[] { entidad }
                     );
             }
@@ -301,7 +301,7 @@ namespace VeltaVik.GarlaTo.Infraestructura
             }
         }
 
-        #region Repositorios TransporteRepositorio
+        #region Repositorios
 
         /// <summary>
         /// Clase TipoArticuloRepositorio que incluye los métodos comunes a todos los repositorios
