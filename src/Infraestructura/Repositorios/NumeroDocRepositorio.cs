@@ -18,7 +18,7 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
 
         public int ObtenerNumeroDoc(TipoNumeroDoc tipoDoc, String serie, int idLocal, int anho, int idEmpresa)
         {
-        // Paso 1: Se genera el próximo número pasándo como parámetros el tipo de documento, la serie, el id del local, el año y la empresa  
+        // Se genera el próximo número pasándo como parámetros el tipo de documento, la serie, el id del local, el año y la empresa  
 
         
         List<FbParameter> listaParametros = new List<FbParameter>();
