@@ -40,11 +40,7 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
 
         public AgendaEmpleado Obtener(int id, int idLocal)
         {
-            AgendaEmpleado entidad;
-
-            entidad = Get(r => r.Id == id && r.IdLocal == idLocal, null, "Agenda").FirstOrDefault();
-
-            return entidad;
+            return Get(r => r.Id == id && r.IdLocal == idLocal, null, "Agenda").FirstOrDefault();
         }
     }
 }

@@ -21,9 +21,7 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
 
         public AlbaranCl Obtener(int id, int idLocal)
         {
-            AlbaranCl albaranCl = GetByIdLocal(id, idLocal);
-
-            return albaranCl;
+            return GetByIdLocal(id, idLocal);
         }
         public AlbaranCl CopiarANuevo(FacturaCl facturaCl)
         {

@@ -106,9 +106,8 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
         public Intervencion GetByDocumento(int idDoc, int idLocalDoc, TipoDocumentoInt tipoDocumento)
         {
             int tipoDoc = Convert.ToInt32(tipoDocumento);
-            var intervencion = Get(i => i.IdDocumento == idDoc && i.IdLocalDocumento == idLocalDoc && i.TipoDocumento == tipoDoc,
+            return Get(i => i.IdDocumento == idDoc && i.IdLocalDocumento == idLocalDoc && i.TipoDocumento == tipoDoc,
                                     i => i.OrderByDescending(x => x.Fecha), "Cliente,Direccion,IntTipo,IntModo,IntProgramacion,IntTiempoA,Tecnico").FirstOrDefault();
-            return intervencion;
         }
 
         public override void Insertando(Intervencion entidad)

@@ -10,9 +10,7 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
 
         public Lote Obtener(int id, int idLocal)
             {
-            Lote lote = this.GetByIdLocal(id, idLocal);
-
-            return lote;
+            return this.GetByIdLocal(id, idLocal);
             }
 
         }

@@ -60,10 +60,7 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
         FbContext contexto = Context as FbContext;
         String connectionStringPrincipal = contexto.Database.Connection.ConnectionString;
 
-        int salida = FirebirdService.EjecutarProcedure(connectionStringPrincipal, "P_OBTENER_NUMERODOC", listaParametros, 5);
-
-
-        return salida;
+        return FirebirdService.EjecutarProcedure(connectionStringPrincipal, "P_OBTENER_NUMERODOC", listaParametros, 5);
         }
         }
     }
