@@ -380,7 +380,7 @@ AS
 BEGIN
     SERIE = COALESCE(SERIE, '');
     UPDATE "NumeroDoc" SET "Numero" = "Numero" + 1
-     WHERE "TipoDoc" = :TIPODOC AND "Serie" IS NOT DISTINCT FROM :SERIE AND "IdLocal" = :IDLOCAL
+     WHERE "TipoDoc" = :TIPODOC AND "Serie" = :SERIE AND "IdLocal" = :IDLOCAL
        AND "Anho" = :ANHO AND "IdEmpresa" = :IDEMPRESA
     RETURNING "Numero" INTO :NUMERODOC;
     IF (ROW_COUNT = 0) THEN
