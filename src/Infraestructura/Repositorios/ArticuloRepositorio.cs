@@ -14,9 +14,9 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
         public Articulo Obtener(int id)
         {
             Articulo articulo = GetById(id);
-            IvaRepositorio Ivas = new IvaRepositorio(Context);
+            IvaRepositorio repIva = new IvaRepositorio(Context);
 
-            articulo.Iva = Ivas.Obtener(articulo.IdIva, articulo.IdLocal);
+            articulo.Iva = repIva.Obtener(articulo.IdIva, articulo.IdLocal);
 
             return articulo;
         }

@@ -83,8 +83,8 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
 			base.Insertando(entidad);
 
 
-			INumeroDocRepositorio numeroDoc = new NumeroDocRepositorio(this.Context);
-			entidad.Numero = numeroDoc.ObtenerNumeroDoc(TipoNumeroDoc.TipoFactura, entidad.Serie, entidad.IdLocal, entidad.Fecha.Value.Year, 1);
+			INumeroDocRepositorio repNumeroDoc = new NumeroDocRepositorio(this.Context);
+			entidad.Numero = repNumeroDoc.ObtenerNumeroDoc(TipoNumeroDoc.TipoFactura, entidad.Serie, entidad.IdLocal, entidad.Fecha.Value.Year, 1);
 
 		}
 

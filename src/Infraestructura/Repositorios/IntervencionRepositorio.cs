@@ -43,10 +43,10 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
                 intProgram = repIntProgram.GetById(nIntervencion.IdProgramacion);
             nIntervencion.IntProgramacion = intProgram;
             nIntervencion.IdProgramacion = intProgram.Id;
-            var repTimeA = new Int_TiempoARepositorio(Context);
-            var intTimeA = repTimeA.GetById(nIntervencion.IdTiempoA);
-            nIntervencion.IntTiempoA = intTimeA;
-            nIntervencion.IdTiempoA = intTimeA.Id;
+            var repTiempoA = new Int_TiempoARepositorio(Context);
+            var intTiempoA = repTiempoA.GetById(nIntervencion.IdTiempoA);
+            nIntervencion.IntTiempoA = intTiempoA;
+            nIntervencion.IdTiempoA = intTiempoA.Id;
             if (cliente != null)
                 nIntervencion.CambiarCliente(cliente);
             else
