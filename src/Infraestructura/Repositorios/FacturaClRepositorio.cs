@@ -66,7 +66,7 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
 			{
 				// agregamos los importes
 				var lImportesRepositorio = new LImportesRepositorio(this.Context);
-				var lImportes = lImportesRepositorio.Obtener(Dominio.Tipos.TipoDocumentoLImportes.AlbaranCl,
+				var lImportes = lImportesRepositorio.Obtener(TipoDocumentoLImportes.AlbaranCl,
 															 entidad.ListaAlbaranCl[0].Id,
 															 entidad.ListaAlbaranCl[0].IdLocal);
 				if (lImportes != null)
