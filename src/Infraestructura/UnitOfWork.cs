@@ -297,7 +297,7 @@ namespace VeltaVik.GarlaTo.Infraestructura
         {
             get
             {
-                return (System.Data.Entity.DbContext)_context;
+                return (DbContext)_context;
             }
         }
 

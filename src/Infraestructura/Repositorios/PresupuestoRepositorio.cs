@@ -10,8 +10,8 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios {
 
         public override void Insertando(Presupuesto entidad) {
             base.Insertando(entidad);
-            INumeroDocRepositorio repoNumeros = new NumeroDocRepositorio(Context);
-            entidad.Numero = repoNumeros.ObtenerNumeroDoc(TipoNumeroDoc.Presupuesto, entidad.Serie, entidad.IdLocal, entidad.Fecha.Year, 1);
+            INumeroDocRepositorio repNumeroDoc = new NumeroDocRepositorio(Context);
+            entidad.Numero = repNumeroDoc.ObtenerNumeroDoc(TipoNumeroDoc.Presupuesto, entidad.Serie, entidad.IdLocal, entidad.Fecha.Year, 1);
         }
 
         public override void Modificando(Presupuesto entidad) {
