@@ -14,10 +14,8 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
 
         public decimal ObtenerUpc(int idArticulo, int idLote, int idLocalLote)
         {
-            ArticuloProveedor registro;
-
             if (idArticulo == 0 || idLote == 0) return 0;
-            registro = Get(a=>a.IdArticulo == idArticulo && a.IdLote == idLote && a.IdLocalLote == idLocalLote).FirstOrDefault();
+            var registro = Get(a=>a.IdArticulo == idArticulo && a.IdLote == idLote && a.IdLocalLote == idLocalLote).FirstOrDefault();
             return registro == null ? 0 : registro.Upc;
         }
     }

@@ -52,8 +52,7 @@ namespace VeltaVik.GarlaTo.Infraestructura.Repositorios
             else
             {
                 var repCliente = new ClientesRepositorio(Context);
-                Cliente client = repCliente.GetByIdLocal(nIntervencion.IdCliente, nIntervencion.IdLocalCliente);
-                nIntervencion.CambiarCliente(client);
+                nIntervencion.CambiarCliente(repCliente.GetByIdLocal(nIntervencion.IdCliente, nIntervencion.IdLocalCliente));
             }
             if (direccion != null)
             {
